@@ -284,7 +284,8 @@ namespace SonicPhoto
             {
                 return;
             }
-            var turned = new Bitmap(picture.bitmap);
+            // a Clone, since Mono's flips do not reach a bitmap copied with new Bitmap(image)
+            Bitmap turned = picture.bitmap.Clone(new Rectangle(0, 0, picture.width, picture.height), System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             if (rotate90.Checked)
             {
                 turned.RotateFlip(RotateFlipType.Rotate90FlipNone);
@@ -534,8 +535,9 @@ namespace SonicPhoto
         {
             if (!looping && playClock.Elapsed.TotalSeconds >= soundSeconds)
             {
-                playing = false;
-                tmr.Stop();
+                // the sound has ended; stopping the player also ends Mono's player thread, which
+                // otherwise goes on writing into no device
+                stopPlayback_Click(sender, e);
             }
             customPictureBox1.Invalidate();
         }

@@ -15,52 +15,58 @@ using Xunit;
 namespace SonicPhoto.Tests
 {
     /// <summary>
-    /// Drives Form1 as a user would, and reads back the pictures and sounds it makes.
+    /// Starts Form1 as Program.Main does, drives it as a user would, and reads back the pictures and
+    /// sounds it makes; closing it stops what it plays.
     /// </summary>
-    static class TestUtil
+    public abstract class FormTest : IDisposable
     {
-        public static Form1 Start()
+        protected readonly Form1 form = new Form1();
+
+        protected FormTest()
         {
-            var form = new Form1();
             form.Show();
             Application.DoEvents();
-            return form;
         }
 
-        public static T Find<T>(Form1 form, string name) where T : Control
+        public void Dispose()
+        {
+            form.Close();
+        }
+
+        protected T Find<T>(string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
         }
 
-        public static void Set(Form1 form, string name, decimal value)
+        protected void Set(string name, decimal value)
         {
-            Find<NumericUpDown>(form, name).Value = value;
+            Find<NumericUpDown>(name).Value = value;
         }
 
-        public static void Tick(Form1 form, string name, bool value)
+        protected void Tick(string name, bool value)
         {
-            Find<CheckBox>(form, name).Checked = value;
+            Find<CheckBox>(name).Checked = value;
         }
 
-        public static void Click(Form1 form, string name)
+        protected void Click(string name)
         {
-            Find<Button>(form, name).PerformClick();
+            Find<Button>(name).PerformClick();
         }
 
         // a designer field that is not a control (bgw, tmr, toolTip1)
-        public static T Field<T>(Form1 form, string name)
+        protected T Field<T>(string name)
         {
             return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         // raises a control's event through its own On... method, as a user's action does
-        public static void Raise(Control control, string method, EventArgs e)
+        protected static void Raise(Control control, string method, EventArgs e)
         {
             control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
         }
 
         // how many message boxes the action shows; each is closed
-        public static int Messages(Form1 form, Action action)
+        protected int Messages(Action action)
         {
             var seen = new HashSet<Form>();
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -79,7 +85,7 @@ namespace SonicPhoto.Tests
             return seen.Count;
         }
 
-        public static string Picture(int width, int height, Func<int, int, Color> color)
+        protected static string Picture(int width, int height, Func<int, int, Color> color)
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
             using (var bitmap = new Bitmap(width, height))
@@ -97,27 +103,25 @@ namespace SonicPhoto.Tests
         }
 
         // short sounds of few waves, without fades, so that a wave's frequency can be measured
-        public static Form1 Quick(int waves = 5)
+        protected void Quick(int waves = 5)
         {
-            Form1 form = Start();
-            Set(form, "time", 0.5m);
-            Set(form, "quality", waves);
-            Set(form, "fadein", 0);
-            Set(form, "fadeout", 0);
-            Tick(form, "stereo", false);
-            return form;
+            Set("time", 0.5m);
+            Set("quality", waves);
+            Set("fadein", 0);
+            Set("fadeout", 0);
+            Tick("stereo", false);
         }
 
         // a picture of `rows` rows with only row y lit in colour
-        public static void LitRow(Form1 form, int rows, int y, Color colour)
+        protected void LitRow(int rows, int y, Color colour)
         {
             Assert.True(form.OpenPicture(Picture(8, rows, (px, py) => py == y ? colour : Color.Black)));
         }
 
-        public static byte[] MakeSound(Form1 form)
+        protected byte[] MakeSound()
         {
-            Click(form, "playSound");
-            var bgw = Field<BackgroundWorker>(form, "bgw");
+            Click("playSound");
+            var bgw = Field<BackgroundWorker>("bgw");
             while (bgw.IsBusy)
             {
                 Application.DoEvents();
@@ -126,7 +130,7 @@ namespace SonicPhoto.Tests
             return form.wav;
         }
 
-        public static short[][] Channels(byte[] wav)
+        protected static short[][] Channels(byte[] wav)
         {
             int channels = BitConverter.ToInt16(wav, 22);
             int n = (wav.Length - 44) / 2 / channels;
@@ -143,7 +147,7 @@ namespace SonicPhoto.Tests
         }
 
         // the amplitude of one frequency in the samples (Goertzel)
-        public static double Level(short[] samples, double frequency)
+        protected static double Level(short[] samples, double frequency)
         {
             double coeff = 2 * Math.Cos(2 * Math.PI * frequency / 44100);
             double s1 = 0, s2 = 0;
@@ -157,7 +161,7 @@ namespace SonicPhoto.Tests
         }
 
         // the strongest frequency between low and high, in steps of 0.1 %
-        public static double Strongest(short[] samples, double low, double high)
+        protected static double Strongest(short[] samples, double low, double high)
         {
             double best = low, bestLevel = 0;
             for (double f = low; f <= high; f *= 1.001)
@@ -172,7 +176,7 @@ namespace SonicPhoto.Tests
             return best;
         }
 
-        public static void Near(double expected, double actual, double fraction = 0.005)
+        protected static void Near(double expected, double actual, double fraction = 0.005)
         {
             Assert.InRange(actual, expected * (1 - fraction), expected * (1 + fraction));
         }
