@@ -52,7 +52,7 @@ namespace SonicPhoto
         BiDictionary<string, string> chords = new BiDictionary<string, string>();
 
         // the picture as loaded, and as it will be heard (turned, inverted, gamma)
-        internal PxlManager picture;
+        PxlManager picture;
         internal PxlManager pxl;
         PxlManager waveView;
         string picFile;
@@ -168,6 +168,14 @@ namespace SonicPhoto
             }
         }
 
+        // the file picked in the dialog, or null
+        static string ask(FileDialog dialog, string filter)
+        {
+            dialog.Filter = filter;
+            dialog.FileName = "";
+            return dialog.ShowDialog() == DialogResult.OK ? dialog.FileName : null;
+        }
+
         static string presetsFolder()
         {
             return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "presets");
@@ -177,11 +185,10 @@ namespace SonicPhoto
 
         private void loadPic_Click(object sender, EventArgs e)
         {
-            openFileDialog.Filter = "Pictures (*.bmp;*.png;*.jpg;*.jpeg;*.gif)|*.bmp;*.png;*.jpg;*.jpeg;*.gif|All files (*.*)|*.*";
-            openFileDialog.FileName = "";
-            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            string file = ask(openFileDialog, "Pictures (*.bmp;*.png;*.jpg;*.jpeg;*.gif)|*.bmp;*.png;*.jpg;*.jpeg;*.gif|All files (*.*)|*.*");
+            if (file != null)
             {
-                OpenPicture(openFileDialog.FileName);
+                OpenPicture(file);
             }
         }
 
@@ -570,11 +577,10 @@ namespace SonicPhoto
             {
                 return;
             }
-            saveFileDialog.Filter = "WAV sound (*.wav)|*.wav";
-            saveFileDialog.FileName = "";
-            if (saveFileDialog.ShowDialog() == DialogResult.OK)
+            string file = ask(saveFileDialog, "WAV sound (*.wav)|*.wav");
+            if (file != null)
             {
-                SaveSound(saveFileDialog.FileName);
+                SaveSound(file);
             }
         }
 
@@ -984,21 +990,19 @@ namespace SonicPhoto
 
         private void saveChord_Click(object sender, EventArgs e)
         {
-            saveFileDialog.Filter = "Instrument (*.ins)|*.ins";
-            saveFileDialog.FileName = "";
-            if (saveFileDialog.ShowDialog() == DialogResult.OK)
+            string file = ask(saveFileDialog, "Instrument (*.ins)|*.ins");
+            if (file != null)
             {
-                SaveInstrument(saveFileDialog.FileName);
+                SaveInstrument(file);
             }
         }
 
         private void loadChord_Click(object sender, EventArgs e)
         {
-            openFileDialog.Filter = "Instrument (*.ins)|*.ins|All files (*.*)|*.*";
-            openFileDialog.FileName = "";
-            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            string file = ask(openFileDialog, "Instrument (*.ins)|*.ins|All files (*.*)|*.*");
+            if (file != null)
             {
-                LoadInstrument(openFileDialog.FileName);
+                LoadInstrument(file);
             }
         }
 
@@ -1133,11 +1137,10 @@ namespace SonicPhoto
 
         private void saveSettingsAs_Click(object sender, EventArgs e)
         {
-            saveFileDialog.Filter = "Project (*.prj)|*.prj";
-            saveFileDialog.FileName = "";
-            if (saveFileDialog.ShowDialog() == DialogResult.OK)
+            string file = ask(saveFileDialog, "Project (*.prj)|*.prj");
+            if (file != null)
             {
-                SaveProject(saveFileDialog.FileName);
+                SaveProject(file);
             }
         }
 
@@ -1168,11 +1171,10 @@ namespace SonicPhoto
 
         private void loadSettings_Click(object sender, EventArgs e)
         {
-            openFileDialog.Filter = "Project (*.prj)|*.prj|All files (*.*)|*.*";
-            openFileDialog.FileName = "";
-            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            string file = ask(openFileDialog, "Project (*.prj)|*.prj|All files (*.*)|*.*");
+            if (file != null)
             {
-                LoadProject(openFileDialog.FileName);
+                LoadProject(file);
             }
         }
 
