@@ -32,9 +32,13 @@ namespace SonicPhoto
         public void add(Tkey key, Tval value)
         {
 
+            // Checked before either map changes, so a value already present leaves both as they were.
+            if (valueToKey.ContainsKey(value))
+            {
+                throw new ArgumentException("An item with the same value has already been added.");
+            }
+
             keyToValue.Add(key, value);
-            // If the value already exists, this throws after the key has already been added,
-            // leaving the two maps out of step.
             valueToKey.Add(value, key);
 
         }
@@ -78,13 +82,17 @@ namespace SonicPhoto
 
             var prevVal = keyToValue[key];
 
+            // A value another key holds would leave that key pointing at it too.
+            if (valueToKey.ContainsKey(value) && !valueToKey[value].Equals(key))
+            {
+                throw new ArgumentException("The value belongs to another key.");
+            }
+
             keyToValue[key] = value;
             valueToKey[value] = key;
 
-            // Checked against the key so the entry just written is not removed. When the new value
-            // equals the old one, the equality holds and the mapping written on the line above is
-            // removed.
-            if (valueToKey[prevVal].Equals(key))
+            // The old value's entry goes, unless it is the value just written.
+            if (!prevVal.Equals(value) && valueToKey[prevVal].Equals(key))
             {
 
                 valueToKey.Remove(prevVal);
@@ -98,11 +106,17 @@ namespace SonicPhoto
 
             var prevKey = valueToKey[value];
 
+            // A key another value holds would leave that value pointing at it too.
+            if (keyToValue.ContainsKey(key) && !keyToValue[key].Equals(value))
+            {
+                throw new ArgumentException("The key belongs to another value.");
+            }
+
             valueToKey[value] = key;
             keyToValue[key] = value;
 
-            // Mirror of setValueFromKey, with the same outcome when the key is unchanged.
-            if (keyToValue[prevKey].Equals(value))
+            // Mirror of setValueFromKey: the old key's entry goes, unless it is the key just written.
+            if (!prevKey.Equals(key) && keyToValue[prevKey].Equals(value))
             {
 
                 keyToValue.Remove(prevKey);

@@ -65,6 +65,7 @@ namespace SonicPhoto
             future.delimiter = this.delimiter;
             future.exclude = this.exclude;
             future.excludeDelimiter = this.excludeDelimiter;
+            future.prevToken = prevToken;
             // Marks the lookahead so its own next() calls never call setFuture, which would
             // otherwise recurse without end.
             future.TheFuture = true;
@@ -98,6 +99,7 @@ namespace SonicPhoto
             future.delimiter = delimiter;
             future.exclude = this.exclude;
             future.excludeDelimiter = this.excludeDelimiter;
+            future.prevToken = prevToken;
             future.TheFuture = true;
         }
 

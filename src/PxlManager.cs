@@ -127,8 +127,8 @@ namespace SonicPhoto
             // sets the control image to a buffer that could be resized without making control smaller.
             bgc = new BufferedGraphicsContext();
 
-            // Buffer size is fixed at the current width and height, so a later ConvertBitmap to a
-            // different size is not matched here.
+            // Buffer size is the current width and height; ConvertBitmap makes it again for a new
+            // picture.
             bgc.MaximumBuffer = new Size(width, height);
 
             // Graphics come from CreateGraphics, so the control's handle must already exist.
@@ -151,7 +151,9 @@ namespace SonicPhoto
 
             ConvertBitmap(bitmap);
 
-            (pictureBox as CustomPictureBox).Image = bitmap;
+            // The copy in bdata is the one drawn on, so it is shown and the file is let go.
+            bitmap.Dispose();
+            (pictureBox as CustomPictureBox).Image = this.bitmap;
 
         }
 
@@ -173,8 +175,6 @@ namespace SonicPhoto
         void ConvertBitmap(Bitmap bitmap)
         {
 
-            // Width and height are replaced, and bdata is allocated again without the old block
-            // being freed.
             width = bitmap.Width;
             height = bitmap.Height;
 
@@ -189,6 +189,13 @@ namespace SonicPhoto
 
             int bytes = (width * 4) * height;
 
+            // The old bitmap wraps the old block, so both are let go before the new block is taken.
+            if (this.bitmap != null)
+            {
+                this.bitmap.Dispose();
+            }
+            Marshal.FreeHGlobal(bdata);
+
             bdata = Marshal.AllocHGlobal(bytes);
 
             byte[] bytesArray = new byte[bytes];
@@ -202,9 +209,18 @@ namespace SonicPhoto
 
             newBitmap.UnlockBits(bitmapData);
 
-
+            newBitmap.Dispose();
 
             this.bitmap = new Bitmap(width, height, width * 4, pixelFormat, bdata);
+
+            // A buffer of the old size would clip a larger picture or keep stale edges. It is made
+            // by SetBufferedGraphics, after the first picture.
+            if (bg != null)
+            {
+                bg.Dispose();
+                bgc.MaximumBuffer = new Size(width, height);
+                bg = bgc.Allocate(pictureBox.CreateGraphics(), new Rectangle(0, 0, width, height));
+            }
 
         }
 
@@ -298,9 +314,10 @@ namespace SonicPhoto
 
             // changes the individual r,g, and b values
 
-            pixel.R = r;
-            pixel.G = g;
-            pixel.B = b;
+            // The format is premultiplied, so each colour is stored scaled by alpha.
+            pixel.R = (byte)(r * a / 255);
+            pixel.G = (byte)(g * a / 255);
+            pixel.B = (byte)(b * a / 255);
             pixel.A = a;
 
 

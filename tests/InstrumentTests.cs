@@ -65,6 +65,18 @@ namespace SonicPhoto.Tests
         }
 
         [Fact]
+        public void ANamedChordSetToItsOwnNotesIsStillFoundBothWays()
+        {
+            var named = new BiDictionary<string, string>();
+            named.add("Major", "C4 E4 G4");
+            named.setValueFromKey("Major", "C4 E4 G4");
+            Assert.Equal("Major", named.key("C4 E4 G4"));
+            named.setKeyFromValue("C4 E4 G4", "Major");
+            Assert.Equal("C4 E4 G4", named.value("Major"));
+            Assert.Equal(1, named.count());
+        }
+
+        [Fact]
         public void TheSectionIsUsableOnlyWhileTicked()
         {
             Assert.False(Find<Panel>("harmonyPanel").Enabled);

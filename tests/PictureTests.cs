@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO;
@@ -25,6 +26,25 @@ namespace SonicPhoto.Tests
             Assert.Equal(Path.GetFileName(file), Find<TextBox>("picfiletext").Text);
             Assert.Equal(Color.FromArgb(10, 20, 30), heard(1, 0));
             Assert.Same(form.pxl.bitmap, Find<PictureBox>("customPictureBox1").Image);
+        }
+
+        [Fact]
+        public void ANewPictureLetsTheOldGoAndIsBufferedWhole()
+        {
+            form.OpenPicture(Picture(3, 2, (x, y) => Color.Black));
+            Bitmap first = form.pxl.bitmap;
+            form.OpenPicture(Picture(40, 30, (x, y) => Color.White));
+            Assert.Throws<ArgumentException>(() => first.Width);
+
+            form.pxl.render();
+            using (var shown = new Bitmap(40, 30))
+            {
+                using (Graphics g = Graphics.FromImage(shown))
+                {
+                    form.pxl.bg.Render(g);
+                }
+                Assert.Equal(Color.White.ToArgb(), shown.GetPixel(39, 29).ToArgb());
+            }
         }
 
         [Fact]
