@@ -223,7 +223,7 @@ namespace SonicPhoto
             this.playSound.Text = "        Create or\r\n        Play sound";
             this.toolTip1.SetToolTip(this.playSound, resources.GetString("playSound.ToolTip"));
             this.playSound.UseVisualStyleBackColor = true;
-            this.playSound.Click += new System.EventHandler(this.button1_Click);
+            this.playSound.Click += new System.EventHandler(this.playSound_Click);
             // 
             // timeTaken
             // 

@@ -438,7 +438,7 @@ namespace SonicPhoto
             };
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void playSound_Click(object sender, EventArgs e)
         {
             if (pxl == null)
             {
@@ -873,7 +873,7 @@ namespace SonicPhoto
         {
             if (e.KeyCode == Keys.Enter)
             {
-                button1_Click(sender, e);
+                playSound_Click(sender, e);
             }
             else if (e.KeyCode == Keys.Escape)
             {
