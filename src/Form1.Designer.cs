@@ -474,7 +474,7 @@ namespace SonicPhoto
             this.time.Name = "time";
             this.time.Size = new System.Drawing.Size(123, 33);
             this.time.TabIndex = 25;
-            this.time.ValueChanged += new System.EventHandler(this.stretch_ValueChanged);
+            this.time.ValueChanged += new System.EventHandler(this.time_ValueChanged);
             // 
             // time2
             // 
@@ -489,7 +489,7 @@ namespace SonicPhoto
             this.time2.Size = new System.Drawing.Size(490, 46);
             this.time2.TabIndex = 46;
             this.time2.TickFrequency = 10;
-            this.time2.Scroll += new System.EventHandler(this.stretch2_Scroll);
+            this.time2.Scroll += new System.EventHandler(this.time2_Scroll);
             this.time2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.analyseKeys);
             this.time2.MouseEnter += new System.EventHandler(this.focusTrackBar);
             // 

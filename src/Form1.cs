@@ -662,13 +662,13 @@ namespace SonicPhoto
             barScrolled(quality2);
         }
 
-        private void stretch_ValueChanged(object sender, EventArgs e)
+        private void time_ValueChanged(object sender, EventArgs e)
         {
             boxChanged(time);
             updateSoundLength();
         }
 
-        private void stretch2_Scroll(object sender, EventArgs e)
+        private void time2_Scroll(object sender, EventArgs e)
         {
             barScrolled(time2);
         }
