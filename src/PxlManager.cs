@@ -122,7 +122,7 @@ namespace SonicPhoto
         {
 
             // Each call adds one more handler, and nothing here removes them.
-            pictureBox.Paint += new PaintEventHandler((param0, param1) => { if (RepaintOnResize) { render(); } });
+            pictureBox.Paint += new PaintEventHandler((sender, e) => { if (RepaintOnResize) { render(); } });
 
             // sets the control image to a buffer that could be resized without making control smaller.
             bgc = new BufferedGraphicsContext();
